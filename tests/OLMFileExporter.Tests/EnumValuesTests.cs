@@ -1,5 +1,4 @@
 using System;
-using OLMFileExporter;
 using Xunit;
 
 namespace OLMFileExporter.Tests
