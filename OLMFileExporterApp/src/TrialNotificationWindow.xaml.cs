@@ -1,10 +1,4 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Animation;
-using System.Windows.Threading;
-using System.Security.Cryptography;
-using System.Resources;
-
 
 namespace OLMFileExporterApp
 {
